@@ -11,6 +11,7 @@ namespace WindowsApplication1
     {
         public Form1()
         {
+            Load += Form1_Load;
             InitializeComponent();
         }
 
