@@ -58,19 +58,19 @@ namespace WindowsApplication1
         private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             AxWindowsMediaPlayer1.URL = Conversions.ToString(ListBox1.SelectedItem);
-            Text = Conversions.ToString(Operators.ConcatenateObject("Now Playing:      ", ListBox1.SelectedItem));
+            Text = "Now Playing:      " + ListBox1.SelectedItem;
         }
 
         private void HScrollBar1_Scroll(object sender, ScrollEventArgs e)
         {
             AxWindowsMediaPlayer1.settings.volume = HScrollBar1.Value;
-            Label2.Text = "Volume: " + Conversions.ToString(HScrollBar1.Value);
+            Label2.Text = "Volume: " + HScrollBar1.Value;
         }
 
         private void HScrollBar2_Scroll(object sender, ScrollEventArgs e)
         {
             AxWindowsMediaPlayer1.settings.balance = HScrollBar2.Value;
-            Label3.Text = "Balance Left/Right  " + Conversions.ToString(HScrollBar2.Value);
+            Label3.Text = "Balance Left/Right  " + HScrollBar2.Value;
         }
 
         private void Thief3Button6_Click(object sender, EventArgs e)
